@@ -26,9 +26,9 @@ namespace FenvoLor
 			RequestedOrientation = Android.Content.PM.ScreenOrientation.Portrait;
 			// The ads SDK is initialized before the first LoadAd call below.
 			MobileAds.Initialize(this, "ca-app-pub-0000000000000000~0000000000");
-			var advame = FindViewById<AdView>(Resource.Id.adView1);
+			var adView = FindViewById<AdView>(Resource.Id.adView1);
 			var adRequest = new AdRequest.Builder().Build();
-			advame.LoadAd(adRequest);
+			adView.LoadAd(adRequest);
 			// Local device time, so the picture changes at local midnight and follows any change
 			// to the device clock or time zone.
 			DateTime imgdate = DateTime.Now;
